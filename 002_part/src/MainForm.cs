@@ -3,6 +3,14 @@ using System.Windows.Forms;
 
 public class MainForm : Form
 {
+    public MainForm()
+    {
+        Button helloButton = new Button();
+        helloButton.Text = "Hello";
+        helloButton.Click += new EventHandler(helloButtonClicked);
+        Controls.Add(helloButton);
+    }
+
     private void helloButtonClicked(object sender, EventArgs e)
     {
         MessageBox.Show("Hello! Windows!");
