@@ -1,7 +1,6 @@
 // Stand-in for the address-book and sharing web service that ABServiceBinding and SharingServiceBinding
 // call: that service is gone. Listens on http://localhost:PORT/ and answers their SOAP 1.1 calls from memory.
 using System;
-using System.IO;
 using System.Net;
 using System.Reflection;
 using System.Text;
@@ -59,7 +58,7 @@ namespace AddressBookService
             {
                 writer.WriteStartElement("soap", "Envelope", Soap);
                 writer.WriteStartElement("soap", "Header", Soap);
-                new XmlSerializer(typeof(ServiceHeader), AddressBook)
+                Serializer(typeof(ServiceHeader), "ServiceHeader")
                     .Serialize(writer, new ServiceHeader { Version = typeof(Program).Assembly.GetName().Version.ToString() });
                 writer.WriteEndElement();
                 writer.WriteStartElement("soap", "Body", Soap);
