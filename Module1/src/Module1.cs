@@ -12,7 +12,6 @@ static class Module1 {
     }
 
     public static double Add(double n1, double n2) {
-        double a = n1 + n2;
-        return a;
+        return n1 + n2;
     }
 }
